@@ -71,7 +71,7 @@ public class UIBinding{
 	public static void OnApplicationPause(bool pauseStatus) {
 		using(AndroidJavaClass cls = new AndroidJavaClass ("com.unity3d.player.UnityPlayer")) {
 			using(AndroidJavaObject activity = cls.GetStatic<AndroidJavaObject>("currentActivity")) {
-				activity.Call("onApplicationPause");
+				activity.Call("onApplicationPause", pauseStatus);
 			}
 		}	
 	}

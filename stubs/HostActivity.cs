@@ -24,7 +24,7 @@ public class HostActivity {
 		Calls.Add("onHotspotClicked " + hotspotId);
 	}
 
-	public void onApplicationPause() {
-		Calls.Add("onApplicationPause");
+	public void onApplicationPause(bool pauseStatus) {
+		Calls.Add("onApplicationPause " + pauseStatus);
 	}
 }

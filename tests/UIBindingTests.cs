@@ -32,6 +32,7 @@ public class UIBindingTests {
 	[Fact]
 	public void ApplicationPause() {
 		UIBinding.OnApplicationPause(true);
-		Assert.Equal(new[] { "onApplicationPause" }, activity.Calls);
+		UIBinding.OnApplicationPause(false);
+		Assert.Equal(new[] { "onApplicationPause True", "onApplicationPause False" }, activity.Calls);
 	}
 }
